@@ -39,7 +39,7 @@ public class AppBackExit : MonoBehaviour
 
 
 
-    IEnumerator onBloodOffTwo()
+    IEnumerator ShowCollectButton()
     {
 
         yield return new WaitForSeconds(1.5f);
@@ -50,7 +50,7 @@ public class AppBackExit : MonoBehaviour
 
     }
 
-    IEnumerator onBloodOff()
+    IEnumerator ShowIntro()
     {
 
         yield return new WaitForSeconds(2.5f);
@@ -60,7 +60,7 @@ public class AppBackExit : MonoBehaviour
 
         // Chained after the 2.5 s wait, so the collect button appears 4 s after
         // EntertoCollectBonus is called.
-        StartCoroutine(onBloodOffTwo());
+        StartCoroutine(ShowCollectButton());
 
     }
 
@@ -86,6 +86,6 @@ public class AppBackExit : MonoBehaviour
     public void EntertoCollectBonus()
     {
 
-        StartCoroutine(onBloodOff());
+        StartCoroutine(ShowIntro());
     }
 }
